@@ -100,7 +100,7 @@ namespace Infragistics.Win.UltraWinListBar
             Panel.AutoSize = true;
             Label header = new Label();
             header.Text = Text;
-            header.Width = owner.Width - 8;
+            header.Width = owner.ClientSize.Width - 20;
             Panel.Controls.Add(header);
             owner.Controls.Add(Panel);
         }
@@ -122,7 +122,7 @@ namespace Infragistics.Win.UltraWinListBar
             item.Text = text;
             Button button = new Button();
             button.Text = text;
-            button.Width = group.Owner.Width - 8;
+            button.Width = group.Owner.ClientSize.Width - 20;
             button.Click += delegate { group.Owner.OnItemSelected(item); };
             group.Panel.Controls.Add(button);
             return item;
