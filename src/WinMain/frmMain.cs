@@ -26,7 +26,9 @@ namespace RENRILIA.Base.WinMain
             rowOperator = memoryDB.Tables["Operator"].Rows[0];
             operatorName = rowOperator["Name"].ToString();
 
-            Application.Run(new frmJIRAList());
+            // Shown as a dialog: the list closes itself while loading when the login is refused, and
+            // Mono's Application.Run keeps its loop running after such a close.
+            new frmJIRAList().ShowDialog();
         }
     }
 }

@@ -26,6 +26,7 @@ namespace WinJIRA.Tests
     public class ServerFixture : IDisposable
     {
         private readonly JiraSoapServer server;
+        private readonly string layouts;
 
         public ServerFixture()
         {
@@ -36,7 +37,8 @@ namespace WinJIRA.Tests
             server = new JiraSoapServer(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "jira-data.xml"));
             server.Start();
             Settings.Default["RENRILIA_Base_WinJIRA_WebServiceJIRA_JiraSoapServiceService"] = server.Url;
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "WinJIRA.Tests." + port));
+            layouts = Path.Combine(Path.GetTempPath(), "WinJIRA.Tests." + port);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", layouts);
 
             frmMain.memoryDB = new DataSet();
             frmMain.memoryDB.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "memoryDB.xml"));
@@ -47,6 +49,7 @@ namespace WinJIRA.Tests
         public void Dispose()
         {
             server.Stop();
+            if (Directory.Exists(layouts)) Directory.Delete(layouts, true);
         }
     }
 
