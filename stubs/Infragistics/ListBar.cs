@@ -100,7 +100,7 @@ namespace Infragistics.Win.UltraWinListBar
             Panel.AutoSize = true;
             Label header = new Label();
             header.Text = Text;
-            header.Width = owner.ClientSize.Width - 20;
+            header.AutoSize = true;
             Panel.Controls.Add(header);
             owner.Controls.Add(Panel);
         }

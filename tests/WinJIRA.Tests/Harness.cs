@@ -147,6 +147,17 @@ namespace WinJIRA.Tests
             return list;
         }
 
+        /// <summary>Opens the list, shows the unresolved issues and opens the detail of one; returns the list's grid.</summary>
+        public static UltraGrid OpenDetail(string key)
+        {
+            frmJIRAList list = OpenList();
+            ClickFilter(list, "未解决的问题");
+            UltraGrid grid = Get<UltraGrid>(list, "UGJIRAIssue");
+            Select(grid, key);
+            Get<Infragistics.Win.Misc.UltraButton>(list, "UBDetail").PerformClick();
+            return grid;
+        }
+
         public static void ClickFilter(frmJIRAList list, string name)
         {
             Get<UltraListBar>(list, "ULBFilter").Controls[0].Controls.OfType<Button>().Single(b => b.Text == name).PerformClick();

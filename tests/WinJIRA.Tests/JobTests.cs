@@ -161,11 +161,7 @@ namespace WinJIRA.Tests
 
             Ui.Run(() =>
             {
-                frmJIRAList list = Ui.OpenList();
-                Ui.ClickFilter(list, "未解决的问题");
-                UltraGrid grid = Ui.Get<UltraGrid>(list, "UGJIRAIssue");
-                Ui.Select(grid, "FA-2");
-                Ui.Get<UltraButton>(list, "UBDetail").PerformClick();
+                UltraGrid grid = Ui.OpenDetail("FA-2");
 
                 Assert.Equal("列表按日期排序", Ui.Row(grid, "FA-2").Cells["Summary"].Value);
             });
@@ -221,11 +217,7 @@ namespace WinJIRA.Tests
 
             Ui.Run(() =>
             {
-                frmJIRAList list = Ui.OpenList();
-                Ui.ClickFilter(list, "未解决的问题");
-                UltraGrid grid = Ui.Get<UltraGrid>(list, "UGJIRAIssue");
-                Ui.Select(grid, "FA-4");
-                Ui.Get<UltraButton>(list, "UBDetail").PerformClick();
+                UltraGrid grid = Ui.OpenDetail("FA-4");
 
                 Assert.Equal("已解决", Ui.Row(grid, "FA-4").Cells["Status"].Value);
             });

@@ -131,12 +131,9 @@ namespace WinJIRA.Tests
 
             Ui.Run(() =>
             {
-                frmJIRAList list = Ui.OpenList();
-                Ui.ClickFilter(list, "未解决的问题");
-                Ui.Select(Ui.Get<UltraGrid>(list, "UGJIRAIssue"), "FA-1");
-                Ui.Get<UltraButton>(list, "UBDetail").PerformClick();
+                UltraGrid grid = Ui.OpenDetail("FA-1");
 
-                Assert.Equal("开启", Ui.Row(Ui.Get<UltraGrid>(list, "UGJIRAIssue"), "FA-1").Cells["Status"].Value);
+                Assert.Equal("开启", Ui.Row(grid, "FA-1").Cells["Status"].Value);
                 Assert.Equal(comments, WSLayer.GetCommentsByIssueKey(frmJIRAList.token, "FA-1").Tables[0].Rows.Count);
             });
             Assert.Equal(new[] { "请选择要执行的操作！" }, Ui.Messages);
