@@ -45,37 +45,27 @@ namespace RENRILIA.Base.WinJIRA
 
         public static DataSet GetStatusData(RemoteStatus[] rss)
         {
-            DataTable table = NewTable("Status", "Id", "Name");
-            foreach (RemoteStatus rs in rss) table.Rows.Add(rs.id, rs.name);
-            return table.DataSet;
+            return GetNameData("Status", "Id", rss, rs => rs.id, rs => rs.name);
         }
 
         public static DataSet GetIssueTypeData(RemoteIssueType[] ris)
         {
-            DataTable table = NewTable("IssueType", "Id", "Name");
-            foreach (RemoteIssueType ri in ris) table.Rows.Add(ri.id, ri.name);
-            return table.DataSet;
+            return GetNameData("IssueType", "Id", ris, ri => ri.id, ri => ri.name);
         }
 
         public static DataSet GetPriorityData(RemotePriority[] rps)
         {
-            DataTable table = NewTable("Priority", "Id", "Name");
-            foreach (RemotePriority rp in rps) table.Rows.Add(rp.id, rp.name);
-            return table.DataSet;
+            return GetNameData("Priority", "Id", rps, rp => rp.id, rp => rp.name);
         }
 
         public static DataSet GetResolutionData(RemoteResolution[] rrs)
         {
-            DataTable table = NewTable("Resolution", "Id", "Name");
-            foreach (RemoteResolution rr in rrs) table.Rows.Add(rr.id, rr.name);
-            return table.DataSet;
+            return GetNameData("Resolution", "Id", rrs, rr => rr.id, rr => rr.name);
         }
 
         public static DataSet GetProjectData(RemoteProject[] rps)
         {
-            DataTable table = NewTable("Project", "Key", "Name");
-            foreach (RemoteProject rp in rps) table.Rows.Add(rp.key, rp.name);
-            return table.DataSet;
+            return GetNameData("Project", "Key", rps, rp => rp.key, rp => rp.name);
         }
 
         /// <summary>
@@ -93,6 +83,16 @@ namespace RENRILIA.Base.WinJIRA
             DataTable table = NewTable("Comment", "Author", "Body");
             table.Columns.Add("Created", typeof(DateTime));
             foreach (RemoteComment rc in rcs) table.Rows.Add(rc.author, rc.body, Value(rc.created));
+            return table.DataSet;
+        }
+
+        /// <summary>
+        /// One table of a code column and Name, a row per item.
+        /// </summary>
+        private static DataSet GetNameData<T>(string tableName, string codeColumn, T[] items, Func<T, string> code, Func<T, string> name)
+        {
+            DataTable table = NewTable(tableName, codeColumn, "Name");
+            foreach (T item in items) table.Rows.Add(code(item), name(item));
             return table.DataSet;
         }
 

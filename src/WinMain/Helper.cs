@@ -38,7 +38,7 @@ namespace RENRILIA.Base.WinMain
         public static object GetControlValue(Control control)
         {
             object value = control is UltraDateTimeEditor ? ((UltraDateTimeEditor)control).Value : control.Text;
-            return value == null || value.ToString() == string.Empty ? DBNull.Value : value;
+            return value.ToString() == string.Empty ? DBNull.Value : value;
         }
 
         public static void MsgInformation(string message)
@@ -146,7 +146,7 @@ namespace RENRILIA.Base.WinMain
                     columns[i].Hidden = !clbColumns.GetItemChecked(i);
                 }
                 DoUGLayoutSave(grid);
-                if (grid.DataSource != null) grid.DataBind();
+                grid.DataBind();
             }
             frmSet.Dispose();
         }

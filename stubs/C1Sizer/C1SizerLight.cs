@@ -44,7 +44,7 @@ namespace C1.Win.C1Sizer
 
         private void Scale(Form form)
         {
-            if (originalSize.Width == 0 || originalSize.Height == 0 || form.ClientSize.Width == 0 || form.ClientSize.Height == 0) return;
+            if (originalSize.IsEmpty) return;
             float x = (float)form.ClientSize.Width / originalSize.Width;
             float y = (float)form.ClientSize.Height / originalSize.Height;
             foreach (KeyValuePair<Control, Rectangle> entry in bounds)

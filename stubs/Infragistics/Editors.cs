@@ -96,7 +96,6 @@ namespace Infragistics.Win.UltraWinEditors
                 button.Text = item.DisplayText;
                 button.AutoSize = true;
                 owner.Controls.Add(button);
-                owner.Controls.SetChildIndex(button, index);
             }
         }
     }

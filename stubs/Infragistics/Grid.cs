@@ -323,7 +323,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public object DataSource { get; set; }
 
-        [Browsable(true)]
         public override string Text
         {
             get { return base.Text; }

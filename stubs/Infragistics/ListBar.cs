@@ -21,7 +21,6 @@ namespace Infragistics.Win.UltraWinListBar
     public class Item
     {
         public string Key { get; internal set; }
-        public string Text { get; internal set; }
     }
 
     public class UltraListBar : FlowLayoutPanel
@@ -119,7 +118,6 @@ namespace Infragistics.Win.UltraWinListBar
         {
             Item item = new Item();
             item.Key = key;
-            item.Text = text;
             Button button = new Button();
             button.Text = text;
             button.Width = group.Owner.ClientSize.Width - 20;

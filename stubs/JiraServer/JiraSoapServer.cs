@@ -29,10 +29,6 @@ namespace JiraServer
         public JiraSoapServer(int port, string dataFile)
         {
             data.ReadXml(dataFile);
-            foreach (string field in IssueFields)
-            {
-                if (!data.Tables["issue"].Columns.Contains(field)) data.Tables["issue"].Columns.Add(field);
-            }
             Url = "http://localhost:" + port + "/rpc/soap/jirasoapservice-v2";
             listener.Prefixes.Add(Url + "/");
         }
@@ -81,7 +77,6 @@ namespace JiraServer
                 XElement result = Call(call.Name.LocalName, request);
                 body = new XElement(Service + (call.Name.LocalName + "Response"));
                 if (result != null) body.Add(Named(result, call.Name.LocalName + "Return"));
-                context.Response.StatusCode = 200;
             }
             catch (Exception ex)
             {
@@ -359,7 +354,7 @@ namespace JiraServer
 
             public string Text(int index)
             {
-                return index < args.Count ? TextOf(args[index]) : null;
+                return TextOf(args[index]);
             }
 
             public List<XElement> Items(int index)
