@@ -34,6 +34,11 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
+        public UltraDateTimeEditor()
+        {
+            Format = DateTimePickerFormat.Short;
+        }
+
         public new object Value
         {
             get { return base.Value; }

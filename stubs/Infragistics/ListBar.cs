@@ -121,6 +121,7 @@ namespace Infragistics.Win.UltraWinListBar
             Button button = new Button();
             button.Text = text;
             button.Width = group.Owner.ClientSize.Width - 20;
+            button.AutoSize = true;
             button.Click += delegate { group.Owner.OnItemSelected(item); };
             group.Panel.Controls.Add(button);
             return item;
