@@ -103,8 +103,8 @@ namespace RENRILIA.Base.WinJIRA
                     rfv[5].values = new string[] { dr["Description"].ToString() };
                     rfv[6].id = "duedate";
                     // The due date is sent as text in the d/MMM/yy pattern, for example 5/Mar/09.
-                    // MMM follows the current culture's month names.
-                    rfv[6].values = new string[] { Convert.ToDateTime(dr["Duedate"]).ToString("d/MMM/yy") };
+                    // MMM is the English month name whatever the current culture.
+                    rfv[6].values = new string[] { Convert.ToDateTime(dr["Duedate"]).ToString("d/MMM/yy", System.Globalization.CultureInfo.InvariantCulture) };
                     rfv[7].id = "status";
                     rfv[7].values = new string[] { dr["Status"].ToString() };
 

@@ -170,6 +170,8 @@ namespace RENRILIA.Base.WinJIRA
             if (dr == DialogResult.Yes)
 			{
 				UBSave_Click( sender, EventArgs.Empty );
+				// A refused or failed save leaves mode "N": the form stays open with what was typed.
+				e.Cancel = mode == "N";
 			}
 			else if (dr == DialogResult.Cancel)
 			{

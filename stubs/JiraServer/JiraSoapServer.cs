@@ -242,7 +242,7 @@ namespace JiraServer
         }
 
         /// <summary>
-        /// Sets each given field to its first value; duedate comes as d/MMM/yy.
+        /// Sets each given field to its first value; duedate comes as d/MMM/yy with English month names.
         /// </summary>
         private static void SetFields(DataRow issue, Request request, IEnumerable<XElement> fields)
         {
@@ -252,7 +252,7 @@ namespace JiraServer
                 if (!IssueFields.Contains(id) || id == "id" || id == "key") throw new Exception("The field " + id + " can't be set.");
                 string value = request.Items(field.Element("values")).Select(Request.TextOf).FirstOrDefault();
                 if (id == "duedate" && !string.IsNullOrEmpty(value))
-                    value = DateTime.ParseExact(value, "d/MMM/yy", CultureInfo.CurrentCulture).ToString("s");
+                    value = DateTime.ParseExact(value, "d/MMM/yy", CultureInfo.InvariantCulture).ToString("s");
                 issue[id] = (object)value ?? DBNull.Value;
             }
             issue["updated"] = Now();

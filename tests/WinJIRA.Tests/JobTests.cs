@@ -284,6 +284,7 @@ namespace WinJIRA.Tests
                 environment.values = new[] { "Windows 10" };
                 Assert.Equal("Windows 10", WSLayer.UpdateIssue(token, "FA-1", new[] { environment }).environment);
 
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
                 DataSet issue = WSLayer.GetIssueById(token, "10001");
                 issue.Tables[0].Rows[0]["Description"] = "打印任意报表时程序退出。";
                 Assert.True(WSLayer.SaveRemoteIssue(token, ref issue));

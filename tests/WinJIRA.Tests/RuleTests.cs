@@ -63,6 +63,8 @@ namespace WinJIRA.Tests
             Ui.Then(form => Ui.Messages.Count == 1 && closeRequest(form));
             Ui.Then(Ui.Answer(DialogResult.Cancel));
             Ui.Then(form => Ui.Messages.Count == 2 && closeRequest(form));
+            Ui.Then(Ui.Answer(DialogResult.Yes));
+            Ui.Then(form => Ui.Messages.Count == 4 && closeRequest(form));
             Ui.Then(Ui.Answer(DialogResult.No));
             Ui.Then(form =>
             {
@@ -82,8 +84,8 @@ namespace WinJIRA.Tests
                 after = WSLayer.GetIssuesFromTextSearch(frmJIRAList.token, "").Tables[0].Rows.Count;
             });
 
-            Assert.Equal(new[] { "请输入问题摘要！", "是否需要保存此问题？", "是否需要保存此问题？", "是否需要保存此问题？" }, Ui.Messages.Take(4));
-            Assert.StartsWith("保存成功！客服号为:FA-", Ui.Messages[4]);
+            Assert.Equal(new[] { "请输入问题摘要！", "是否需要保存此问题？", "是否需要保存此问题？", "请输入问题摘要！", "是否需要保存此问题？", "是否需要保存此问题？" }, Ui.Messages.Take(6));
+            Assert.StartsWith("保存成功！客服号为:FA-", Ui.Messages[6]);
             Assert.Equal(before + 1, after);
         }
 
