@@ -48,7 +48,9 @@ namespace RENRILIA.Base.WinJIRA
             // bar.
             this.SuspendLayout();
 			this.InitControl();
-			this.SetDefaultValue();
+			// Without a token InitControl has closed the form, and there are no filters to list.
+			if( !string.IsNullOrEmpty( token ) )
+				this.SetDefaultValue();
             this.ResumeLayout();
 		}
 
@@ -89,12 +91,11 @@ namespace RENRILIA.Base.WinJIRA
 				this.ConnectJIRA();
 
 				// ConnectJIRA sets token only when memoryDB is present. Otherwise token keeps
-				// whatever static value it already held.
-				if(token == string.Empty)
+				// whatever static value it already held, null before any login.
+				if(string.IsNullOrEmpty(token))
 				{
 					RENRILIA.Base.WinMain.Helper.MsgConfirm("JIRA服务器连接失败!");
-					// Close is called during Load. SetDefaultValue still runs after InitControl
-					// returns.
+					// Close is called during Load, which then skips SetDefaultValue.
 					this.Close();
 					return ;
 				}
@@ -280,6 +281,7 @@ namespace RENRILIA.Base.WinJIRA
 			// reloading the whole list.
 			frmNew.DataChanged += new RENRILIA.Base.WinMain.frmBaseMng.DataChangedEventHandler( Fefresh );
 			frmNew.ShowDialog() ; 
+			frmNew.Dispose() ;
 		}
 
 		/// <summary>
@@ -298,6 +300,7 @@ namespace RENRILIA.Base.WinJIRA
 					frmShow.ShowDialog() ; 
 					//刷新方法
 					this.Fefresh(frmShow.id); 				
+					frmShow.Dispose() ;
 				}
 				else
 				{
@@ -332,7 +335,8 @@ namespace RENRILIA.Base.WinJIRA
 					//遍历方法替换
 					foreach( DataRow dr in dsRemoteIssue.Tables[0].Rows )
 					{
-						if( dr == drsList[0] )
+						// Nothing fetched, as for an issue gone from the server, leaves the row as it was.
+						if( dr == drsList[0] && dsResult.Tables[0].Rows.Count > 0 )
 						{
 							for( int cell = 0 ; cell < dsRemoteIssue.Tables[0].Columns.Count ; cell ++ )
 							{
@@ -359,7 +363,7 @@ namespace RENRILIA.Base.WinJIRA
 			catch (System.Exception exp)
 			{
 				RENRILIA.Base.WinMain.Helper.MsgConfirm( exp.Message );
-				throw exp ; 
+				throw ; 
 			}
 		}
 
