@@ -145,13 +145,13 @@ namespace RENRILIA.Base.WinJIRA
 			Infragistics.Win.ValueListsCollection vlcCollection = UGJIRAIssue.DisplayLayout.ValueLists;
 
 			//动态数据集 
-			Infragistics.Win.ValueList vlSatusValue = vlcCollection.Add("Status");
+			Infragistics.Win.ValueList vlStatusValue = vlcCollection.Add("Status");
 
 			// Each value list maps a stored Id (Key for projects) to its display name.
 			// InitializeLayout looks the lists up by these same names, so the names must match.
 			foreach(DataRow dr in GlobalVariable.StatusDataSet.Tables[0].Rows)
 			{
-				vlSatusValue.ValueListItems.Add(dr["Id"],dr["Name"].ToString());
+				vlStatusValue.ValueListItems.Add(dr["Id"],dr["Name"].ToString());
 			}
 			//动态数据集
 			Infragistics.Win.ValueList vlProjectValue = vlcCollection.Add("Project");
@@ -263,7 +263,7 @@ namespace RENRILIA.Base.WinJIRA
 		private void UBQuery_Click(object sender, System.EventArgs e)
 		{
 			string sCondition = this.UTECondition.Text ;
-			// The query replaces the whole dataset, so rows added earlier by Fefresh are dropped.
+			// The query replaces the whole dataset, so rows added earlier by RefreshIssue are dropped.
 			dsRemoteIssue = WSLayer.GetIssuesByProjectKey ( token , projectKey , sCondition ) ;
 
 			this.LoadUGList();
@@ -277,9 +277,9 @@ namespace RENRILIA.Base.WinJIRA
 			frmJIRAMng frmNew = new frmJIRAMng();
 			frmNew.mode = "N" ; //新增模式
 			frmNew.frmList = this; //传窗体进去 方便回传新增项
-			// DataChanged calls Fefresh with the issue's id, so the new row is added without
+			// DataChanged calls RefreshIssue with the issue's id, so the new row is added without
 			// reloading the whole list.
-			frmNew.DataChanged += new RENRILIA.Base.WinMain.frmBaseMng.DataChangedEventHandler( Fefresh );
+			frmNew.DataChanged += new RENRILIA.Base.WinMain.frmBaseMng.DataChangedEventHandler( RefreshIssue );
 			frmNew.ShowDialog() ; 
 			frmNew.Dispose() ;
 		}
@@ -294,12 +294,12 @@ namespace RENRILIA.Base.WinJIRA
 				if( UGJIRAIssue.ActiveRow != null && !(UGJIRAIssue.ActiveRow is UltraGridGroupByRow) )
 				{
 					frmJIRADetail frmShow = new frmJIRADetail();
-					// Cell 0 is the hidden ID column. Fefresh uses the same value to find the row
+					// Cell 0 is the hidden ID column. RefreshIssue uses the same value to find the row
 					// after the dialog closes.
 					frmShow.id = UGJIRAIssue.ActiveRow.Cells[0].Value.ToString() ;
 					frmShow.ShowDialog() ; 
 					//刷新方法
-					this.Fefresh(frmShow.id); 				
+					this.RefreshIssue(frmShow.id); 				
 					frmShow.Dispose() ;
 				}
 				else
@@ -317,7 +317,7 @@ namespace RENRILIA.Base.WinJIRA
 		/// 窗体回传刷新
 		/// </summary>
 		/// <param name="id">回传的ID</param>
-		public void Fefresh( string id )
+		public void RefreshIssue( string id )
 		{
 			try
 			{

@@ -151,7 +151,7 @@ namespace WinJIRA.Tests
         }
 
         [Fact]
-        public void Fefresh_ReplacesAnExistingRowAndAddsANewOne()
+        public void RefreshIssue_ReplacesAnExistingRowAndAddsANewOne()
         {
             Ui.Run(() =>
             {
@@ -164,11 +164,11 @@ namespace WinJIRA.Tests
                 priority.values = new[] { "1" };
                 WSLayer.UpdateIssue(frmJIRAList.token, "FA-2", new[] { priority });
 
-                list.Fefresh("10002");
+                list.RefreshIssue("10002");
                 Assert.Equal(rows, Ui.View(grid).Rows.Count);
                 Assert.Equal("阻碍", Ui.Row(grid, "FA-2").Cells["Priority"].Value);
 
-                list.Fefresh("10003");
+                list.RefreshIssue("10003");
                 Assert.Equal(rows + 1, Ui.View(grid).Rows.Count);
                 Assert.Equal("登录后菜单显示不全", Ui.Row(grid, "FA-3").Cells["Summary"].Value);
             });
