@@ -10,7 +10,7 @@ using RENRILIA.Base.WinJIRA.WebServiceJIRA;
 namespace RENRILIA.Base.WinJIRA
 {
 	/// <summary>
-	/// WinJIRASatisfactionDetail 的摘要说明。
+	/// frmJIRADetailSatisfaction 的摘要说明。
 	/// </summary>
 	public class frmJIRADetailSatisfaction : RENRILIA.Base.WinMain.frmBase
 	{

@@ -126,7 +126,7 @@ namespace RENRILIA.Base.WinJIRA
             this.Name = "frmJIRAMng";
             this.Text = "新增客服申请";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmJIRAMng_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmJIRAMng_Load);
             this.Controls.SetChildIndex(this.UBSave, 0);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.UBClose, 0);

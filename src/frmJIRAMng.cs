@@ -24,7 +24,7 @@ namespace RENRILIA.Base.WinJIRA
             InitializeComponent();            
         }
 
-        private  void Form1_Load(object sender, EventArgs e)
+        private  void frmJIRAMng_Load(object sender, EventArgs e)
         {
             InitControl();
             SetDefaultValue();
