@@ -72,7 +72,7 @@ namespace RENRILIA.Base.WinJIRA
 
                     // The caller's DataSet is swapped for a fresh one built from the server's
                     // reply. That is why the parameter is passed by ref.
-                    dsRemoteIssue = BuildJIRADataSet.GetRemoteIssueData(new WebServiceJIRA.RemoteIssue[] { rissue }); ;
+                    dsRemoteIssue = BuildJIRADataSet.GetRemoteIssueData(new WebServiceJIRA.RemoteIssue[] { rissue });
                 }
 
                 if (dr.RowState == DataRowState.Modified)
@@ -111,7 +111,7 @@ namespace RENRILIA.Base.WinJIRA
                     rissue = jss.updateIssue(token, key, rfv);
 
                     // As on create, the caller ends up holding the server's version of the issue.
-                    dsRemoteIssue = BuildJIRADataSet.GetRemoteIssueData(new WebServiceJIRA.RemoteIssue[] { rissue }); ;
+                    dsRemoteIssue = BuildJIRADataSet.GetRemoteIssueData(new WebServiceJIRA.RemoteIssue[] { rissue });
 
                 }
                 // Reached only when no call above threw.
